@@ -1,8 +1,5 @@
-using System.Collections.Concurrent;
 using UnityEngine;
 
-#region Player Racket & Ball Positioning
-#region Class Definitions
 public struct MRacketPos {
     public Vector3 racketPosition;
     public Vector3 ballPos;
@@ -41,5 +38,3 @@ public struct MRacketPos {
         receivedTimestamp = Time.realtimeSinceStartup;
     }
 }
-#endregion /* Class Definitions */
-#endregion /* Player Racket & Ball Positioning */
