@@ -11,9 +11,9 @@ public class GGNetwork {
         this.service = service;
     }
 
-    public void BeginWrite(int messageType) {
+    public void BeginWrite(GGNetworkMessageType messageType) {
         writer = new BinaryWriter(new MemoryStream());
-        writer.Write(messageType);
+        writer.Write((int)messageType);
     }
 
     public void AddVector3(Vector3 value) {

@@ -10,7 +10,7 @@ public struct MRacketPos {
     public int pingTime;
 
     public void Send(GGNetwork network) {
-        network.BeginWrite(8);
+        network.BeginWrite(GGNetworkMessageType.MRacketPos);
         network.AddVector3(racketPosition);
         network.AddVector3(ballPos);
         network.AddFloat(ballFlightTime);
