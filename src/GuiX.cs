@@ -8,14 +8,14 @@ public static class GuiX
     /// </summary>
     static public Action<Action> Horizontal = horizontalBlockActions =>
     {
-        GUILayout.BeginHorizontal(new GUILayoutOption[0]);
+        GUILayout.BeginHorizontal();
         horizontalBlockActions.Invoke();
         GUILayout.EndHorizontal();
     };
 
     static public Action<Action> Vertical = verticalBlockActions =>
     {
-        GUILayout.BeginVertical(new GUILayoutOption[0]);
+        GUILayout.BeginVertical();
         verticalBlockActions.Invoke();
         GUILayout.EndVertical();
     };
@@ -25,11 +25,11 @@ public static class GuiX
         // A null style draws a plain, unstyled vertical group.
         if (blockStyle == null)
         {
-            GUILayout.BeginVertical(new GUILayoutOption[0]);
+            GUILayout.BeginVertical();
         }
         else
         {
-            GUILayout.BeginVertical(blockStyle, new GUILayoutOption[0]);
+            GUILayout.BeginVertical(blockStyle);
         }
 
         verticalBlockActions.Invoke();
