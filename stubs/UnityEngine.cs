@@ -20,15 +20,13 @@ namespace UnityEngine {
 
     public class GUIStyle { }
 
-    public class GUILayoutOption { }
-
     public static class GUILayout {
         public static List<string> calls = new List<string>();
 
-        public static void BeginHorizontal(params GUILayoutOption[] options) { calls.Add("BeginHorizontal"); }
+        public static void BeginHorizontal() { calls.Add("BeginHorizontal"); }
         public static void EndHorizontal() { calls.Add("EndHorizontal"); }
-        public static void BeginVertical(params GUILayoutOption[] options) { calls.Add("BeginVertical"); }
-        public static void BeginVertical(GUIStyle style, params GUILayoutOption[] options) { calls.Add("BeginVerticalStyled"); }
+        public static void BeginVertical() { calls.Add("BeginVertical"); }
+        public static void BeginVertical(GUIStyle style) { calls.Add("BeginVerticalStyled"); }
         public static void EndVertical() { calls.Add("EndVertical"); }
     }
 }
